@@ -20,8 +20,7 @@ public class AdjustManager : MonoBehaviour
     {
         string token = string.Empty;
 
-        // Substring throws when str is shorter than three characters.
-        if (str.Substring(0, 3) == "lvl")
+        if (str.StartsWith("lvl"))
         {
             // Level events must end in an integer, or Parse throws; they still map to no token.
             int i = int.Parse(str.Remove(0, 3));
