@@ -23,7 +23,7 @@ public class AdjustManager : MonoBehaviour
         if (str.StartsWith("lvl"))
         {
             // Level events must end in an integer, or Parse throws; they still map to no token.
-            int i = int.Parse(str.Remove(0, 3));
+            int.Parse(str.Remove(0, 3));
             token = string.Empty;
         }
         else if (str == "interstitial-click")
